@@ -1,0 +1,19 @@
+namespace DraveRel
+{
+    public partial class Resource
+    {
+        public partial class Id
+        {
+            public const int mainLayout = 0x7f030000;
+            public const int textVisitaData = 0x7f030001;
+            public const int textVisitaCliente = 0x7f030002;
+            public const int textVisitaLocal = 0x7f030003;
+            public const int textVisitaSetor = 0x7f030004;
+        }
+
+        public partial class Layout
+        {
+            public const int layout_list_row_cardview = 0x7f020000;
+        }
+    }
+}
