@@ -1,5 +1,8 @@
-// A plain stand-in for the Android platform, which does not run here: only the members that DraveRel calls.
+// Stand-in for Android, which does not run here; its Main plays the device.
+using System;
 using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
 
 namespace Java.Nio
 {
@@ -37,21 +40,22 @@ namespace Android.Views
 {
     public class View
     {
-        public Dictionary<int, View> Views { get; } = new Dictionary<int, View>();
-        public Android.Graphics.Color? BackgroundColor { get; private set; }
+        public Dictionary<int, View> Views { get; } = new();
+        public Graphics.Color? BackgroundColor { get; private set; }
 
         public T FindViewById<T>(int id) where T : View, new()
         {
-            if (!Views.ContainsKey(id))
-            {
-                Views[id] = new T();
-            }
-            return (T)Views[id];
+            return (T)(Views.TryGetValue(id, out var view) ? view : Views[id] = new T());
         }
 
-        public void SetBackgroundColor(Android.Graphics.Color color)
+        public void SetBackgroundColor(Graphics.Color color)
         {
             BackgroundColor = color;
+        }
+
+        public override string ToString()
+        {
+            return string.Join(" | ", Views.Values.Select(view => (view as Widget.TextView)?.Text ?? view.BackgroundColor.ToString()));
         }
     }
 
@@ -61,7 +65,7 @@ namespace Android.Views
 
     public class LayoutInflater
     {
-        public static LayoutInflater FromContext(Android.Content.Context context)
+        public static LayoutInflater FromContext(Content.Context context)
         {
             return new LayoutInflater();
         }
@@ -96,5 +100,46 @@ namespace Android.Widget
     public abstract class BaseAdapter<T> : BaseAdapter
     {
         public abstract T this[int position] { get; }
+    }
+}
+
+namespace Android.OS
+{
+    public class Bundle
+    {
+    }
+}
+
+namespace Android.App
+{
+    public class ActivityAttribute : Attribute
+    {
+        public bool MainLauncher { get; set; }
+    }
+
+    public class ListActivity : Content.Context
+    {
+        public Widget.BaseAdapter ListAdapter { get; set; }
+
+        protected virtual void OnCreate(OS.Bundle savedInstanceState)
+        {
+        }
+
+        public void Launch()
+        {
+            OnCreate(null);
+        }
+
+        static void Main()
+        {
+            var activity = (ListActivity)Activator.CreateInstance(typeof(ListActivity).Assembly.GetTypes().First(t => t.GetCustomAttribute<ActivityAttribute>()?.MainLauncher == true));
+            activity.Launch();
+            Views.View row = null;
+            for (var position = 0; position < activity.ListAdapter.Count; position++)
+            {
+                row = activity.ListAdapter.GetView(position, row, null);
+                Console.WriteLine(row);
+            }
+        }
     }
 }

@@ -1,8 +1,8 @@
 namespace DraveRel
 {
-    public partial class Resource
+    public class Resource
     {
-        public partial class Id
+        public class Id
         {
             public const int mainLayout = 0x7f030000;
             public const int textVisitaData = 0x7f030001;
@@ -11,7 +11,7 @@ namespace DraveRel
             public const int textVisitaSetor = 0x7f030004;
         }
 
-        public partial class Layout
+        public class Layout
         {
             public const int layout_list_row_cardview = 0x7f020000;
         }
